@@ -1,0 +1,25 @@
+namespace Solredex.CC.MainModel
+{
+    /// <summary>
+    /// 账户以及对应的文件地址
+    /// </summary>
+    public class AccountInfoAndFile
+    {
+        private AccountInfoModel accountInfoModel;
+
+        public AccountInfoModel AccountInfoModel
+        {
+            get { return accountInfoModel; }
+            set { accountInfoModel = value; }
+        }
+
+        private string dowanlFileName;
+
+        public string DowanlFileName
+        {
+            get { return dowanlFileName; }
+            set { dowanlFileName = value; }
+        }
+
+    }
+}

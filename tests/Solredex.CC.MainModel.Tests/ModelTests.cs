@@ -67,7 +67,6 @@ namespace Solredex.CC.MainModel.Tests
             Assert.Null(copy.FriedList[0].IpAddress);
         }
 
-#pragma warning disable SYSLIB0011
         private static T RoundTrip<T>(T value)
         {
             BinaryFormatter formatter = new BinaryFormatter();
@@ -78,7 +77,6 @@ namespace Solredex.CC.MainModel.Tests
                 return (T)formatter.Deserialize(stream);
             }
         }
-#pragma warning restore SYSLIB0011
 
         private class Unserializable
         {

@@ -13,12 +13,12 @@ namespace Solredex.CC.MainModel
             set { accountInfoModel = value; }
         }
 
-        private string dowanlFileName;
+        private string downloadFileName;
 
         public string DowanlFileName
         {
-            get { return dowanlFileName; }
-            set { dowanlFileName = value; }
+            get { return downloadFileName; }
+            set { downloadFileName = value; }
         }
 
     }
